@@ -29,6 +29,21 @@ namespace Tests
         }
 
         [Fact]
+        public void RegistrationPublishesEveryHelperUnderItsReceiverAndTheArrayCallbacks()
+        {
+            RuntimeHelpers.RunClassConstructor(typeof(InternalGlobalsExtensions).TypeHandle);
+            Dictionary<Type, IEnumerable<MethodInfo>> map = InternalGlobals.extensionMethodMap;
+            Assert.Equal(26, map.Count);
+            Assert.Equal(62, map.Values.Sum(methods => methods.Count()));
+            foreach (KeyValuePair<Type, IEnumerable<MethodInfo>> entry in map)
+            {
+                Assert.All(entry.Value, m => Assert.Equal(entry.Key, m.GetParameters()[0].ParameterType));
+            }
+            Assert.NotNull(InternalGlobals.genTryArrayGetPtr);
+            Assert.NotNull(InternalGlobals.genTryArraySetPtr);
+        }
+
+        [Fact]
         public void PromiseHelpersHandOnTheLoadedObjectBeforeAndAfterResolve()
         {
             PromiseUnity texturePromise = new PromiseUnity();
