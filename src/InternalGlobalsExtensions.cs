@@ -21,11 +21,15 @@ namespace XLua
         /// </summary>
         static InternalGlobalsExtensions()
         {
+            // Publishes the table through the base class's static field. Until this static
+            // constructor has run, the field holds nothing from this file, so script calls on
+            // these types find none of the helpers listed here.
+            //
             // Each key is the type a script object must have for the listed methods to appear on
             // it. It matches the first parameter of every method in its list, which is the
             // receiver of the extension call. A method listed under the wrong key would be offered
             // on objects it cannot accept.
-            Dictionary<Type, IEnumerable<MethodInfo>> extensionMethodMap =
+            InternalGlobals.extensionMethodMap =
                 new Dictionary<Type, IEnumerable<MethodInfo>>()
             {
                 {
@@ -231,11 +235,6 @@ namespace XLua
 
             };
 
-
-            // Publishes the table through the base class's static field. Until this static
-            // constructor has run, the field holds nothing from this file, so script calls on
-            // these types find none of the helpers listed here.
-            InternalGlobals.extensionMethodMap = extensionMethodMap;
 
             // Installs the array read callback from StaticLuaCallbacks, which handles element
             // reads on native arrays from scripts.
